@@ -78,7 +78,7 @@ namespace Evvovik.Melretra.SidexisPlugin.Types.Sidexis.Order
         /// <value>
         /// The radiology tech.
         /// </value>
-        public Evvovik.Melretra.SidexisPlugin.Types.Sidexis.UserRoles.UserRoles RadiologyTech { get; set; }
+        public UserRoles.UserRoles RadiologyTech { get; set; }
         /// <summary>
         /// Gets or sets the anatomic regions.
         /// </summary>
