@@ -41,8 +41,8 @@ namespace Evvovik.Melretra.SidexisPlugin.Types.Sidexis.Media
 
         /// <summary>
         /// Exposure quality of the acquisition, carried along with the orientation marker, rotation
-        /// and processing hints. Rotation is declared nullable, but this property is not. Whether
-        /// it can be absent depends on the ExposureQuality type itself.
+        /// and processing hints. Rotation is declared nullable, but this property is not, so a
+        /// payload that omits it reads as Unknown.
         /// </summary>
         public ExposureQuality ExposureQuality { get; set; }
     }
